@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace Wholesale.Entities.Request
+{
+    /// <summary>
+    /// Order body sent to the service; it omits the display fields of Order.
+    /// </summary>
+    public class RequestOrderWholesale
+    {
+        public int WarehouseId { get; set; }
+        public int StoreId { get; set; }
+        public double GrossAmount { get; set; }
+        public double NetAmount { get; set; }
+        public int Quantity { get; set; }
+        public string StatusPurchase { get; set; }
+        public int TypePurchaseWholesaleId { get; set; }
+        public string TypePayment { get; set; }
+        public List<OrderWholesaleDetail> orderWholesaleDetail { get; set; }
+
+        /// <summary>
+        /// Nested line type without name or image, so it is distinct from the top level
+        /// OrderWholesaleDetail.
+        /// </summary>
+        public class OrderWholesaleDetail
+        {
+            public int ProductId { get; set; }
+            public int Quantity { get; set; }
+            public double SubtotalGrossAmount { get; set; }
+            public double SubtotalNetAmount { get; set; }
+        }
+    }
+}
